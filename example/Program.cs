@@ -1,7 +1,8 @@
 /*
  * Example program that plays the app's part: it sets the shared NativeUi.Context once, builds each
  * widget with no context (and a SlidingDrawer from an attribute set), then one on a context of its
- * own, then shows what a shared value that is not a Context does.
+ * own, then drives a GL surface view's events, then shows what a shared value that is not a
+ * Context does.
  */
 using System;
 using Android.Content;
@@ -31,6 +32,14 @@ namespace NativeUiLib.Example {
 
 			var own = new Toolbar(new Context());
 			Console.WriteLine($"{own.GetType().FullName} on its own context: shared context used: {own.Context == shared}");
+
+			var gl = new GLSurfaceView();
+			gl.SurfaceCreatedEvent += (sender, e) => Console.WriteLine($"SurfaceCreated: Gl {e.Gl}, Config {e.Config}");
+			gl.SurfaceChangedEvent += (sender, e) => Console.WriteLine($"SurfaceChanged: {e.Width} x {e.Height}");
+			gl.DrawFrameEvent += (sender, e) => Console.WriteLine($"DrawFrame: Gl {e.Gl}");
+			gl.SurfaceChanged(320, 240);
+			gl.RequestRender();
+			gl.RequestRender();
 
 			NativeUi.Context = "not a context";
 			try {

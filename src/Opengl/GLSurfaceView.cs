@@ -24,8 +24,8 @@ namespace NativeUiLib.Opengl {
 		public event EventHandler<DrawFrameEventArgs> DrawFrameEvent;
 		public event EventHandler<SurfaceChangedEventArgs> SurfaceChangedEvent;
 		public event EventHandler<SurfaceCreatedEventArgs> SurfaceCreatedEvent;
-		public GLSurfaceView() : base((Context) NativeUi.Context) {}
-		public GLSurfaceView(Context context) : base(context) {}
+		public GLSurfaceView() : base((Context) NativeUi.Context) { SetRenderer(this); }
+		public GLSurfaceView(Context context) : base(context) { SetRenderer(this); }
 
 		/// <summary>
 		/// Raised once per frame; with no subscribers the null-conditional call does nothing, and a

@@ -3,6 +3,7 @@
  * shared NativeUi.Context, so they stay in one class, which xunit runs one test at a time.
  */
 using System;
+using System.Collections.Generic;
 using Android.Content;
 using Android.Util;
 using Android.Views;
@@ -47,6 +48,28 @@ namespace NativeUiLib.Tests {
 				new VideoView(own, attrs, 1), new SlidingDrawer(own, attrs, 1),
 			};
 			Assert.All(widgets, widget => Assert.Same(own, widget.Context));
+		}
+
+		[Fact]
+		public void GLSurfaceViewRaisesItsEventsInOrder()
+		{
+			NativeUi.Context = new Context();
+			var view = new GLSurfaceView();
+			var seen = new List<string>();
+			var gls = new List<object>();
+			view.SurfaceCreatedEvent += (sender, e) => { seen.Add("created"); gls.Add(e.Gl); Assert.NotNull(e.Config); };
+			view.SurfaceChangedEvent += (sender, e) => { seen.Add($"changed {e.Width}x{e.Height}"); gls.Add(e.Gl); };
+			view.DrawFrameEvent += (sender, e) => { seen.Add("frame"); gls.Add(e.Gl); };
+			view.SurfaceChanged(320, 240);
+			view.RequestRender();
+			view.RequestRender();
+			Assert.Equal(new[] {"created", "changed 320x240", "frame", "frame"}, seen);
+			Assert.NotNull(gls[0]);
+			Assert.All(gls, gl => Assert.Same(gls[0], gl));
+
+			var quiet = new GLSurfaceView();
+			quiet.SurfaceChanged(1, 1);
+			quiet.RequestRender();
 		}
 
 		[Fact]
